@@ -16,7 +16,7 @@ namespace NummorumSoftware
         /// These are public read/write properties, so XmlSerializer can round-trip them. It also
         /// needs the public parameterless constructor below.
         /// </summary>
-        public string DaveCode { get; set; }
+        public string WelvavelCode { get; set; }
         public string Leltariszam { get; set; }
         public string Adatbevivo { get; set; }
         public string Code_CNH_Type { get; set; }
@@ -66,7 +66,7 @@ namespace NummorumSoftware
         /// </summary>
         public Nummus()
         {
-            DaveCode = "-";
+            WelvavelCode = "-";
             Leltariszam = "0000/00/00/00";
             Adatbevivo = "Minta Péter";
             Code_CNH_Type = "I";

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Windows;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace NummorumSoftware
 {
@@ -39,5 +41,28 @@ namespace NummorumSoftware
             CreateDocument();
         }
         #endregion
+
+        /// <summary>
+        /// Word dokumentum létrehozása: a program neve és egy oldalszám mező.
+        /// </summary>
+        private void CreateDocument()
+        {
+            // Word is started through its ProgID, so no interop assembly is needed at runtime.
+            Word._Application wordApp = (Word._Application)Activator.CreateInstance(Type.GetTypeFromProgID("Word.Application"));
+            wordApp.Visible = true;
+
+            object missing = Type.Missing;
+            Word._Document document = wordApp.Documents.Add(ref missing, ref missing, ref missing, ref missing);
+            Word.Paragraph paragraph = document.Paragraphs.Add(ref missing);
+
+            Word.Range range = paragraph.Range;
+            range.Text = "Nummorum Software ";
+
+            // Fields.Add replaces a range that is not collapsed, so the field goes after the name.
+            object collapseEnd = 0;     // wdCollapseEnd
+            range.Collapse(ref collapseEnd);
+            object fieldType = 33;      // wdFieldPage
+            range.Fields.Add(range, ref fieldType, ref missing, ref missing);
+        }
     }
 }

@@ -11,6 +11,7 @@ namespace Microsoft.Office.Interop.Word
     [global::System.Runtime.InteropServices.Guid("00020930-0000-0000-C000-000000000046")]
     [global::System.Reflection.DefaultMember("Item")]
     [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Fields : global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -32,6 +33,7 @@ namespace Microsoft.Office.Interop.Word {
     [global::System.Runtime.InteropServices.Guid("00020957-0000-0000-C000-000000000046")]
     [global::System.Reflection.DefaultMember("Range")]
     [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Paragraph
     {
         /// <summary>
@@ -55,6 +57,7 @@ namespace Microsoft.Office.Interop.Word
         [global::System.Runtime.InteropServices.Guid("00020958-0000-0000-C000-000000000046")]
         [global::System.Reflection.DefaultMember("Item")]
         [global::System.Runtime.InteropServices.ComImport]
+        [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
         public interface Paragraphs : global::System.Collections.IEnumerable
         {
             /// <summary>
