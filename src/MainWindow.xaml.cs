@@ -135,9 +135,7 @@ namespace NummorumSoftware
             {
                 Console.WriteLine("User clicked OK");
 
-                // Text from a TextBox is never null in practice, so an empty code passes this
-                // check and is accepted as long as no other coin already has an empty code.
-                if (newNumWelvavelCode != null)
+                if (!string.IsNullOrEmpty(newNumWelvavelCode))
                 {
                     if (NummusList == null)
                     {
@@ -237,7 +235,7 @@ namespace NummorumSoftware
                 // User selected source image file
                 #region user-selected images
 
-                string fileDirectory = Config.NumusImageFilesDir;
+                string fileDirectory = Path.GetFullPath(Config.NumusImageFilesDir);
 
                 // The large image is named from the coin code, side and "_original", for example
                 // code "HU12" with a .png file gives "HU12_avers_original.png".
@@ -468,6 +466,7 @@ namespace NummorumSoftware
 
         private void MenuItem_NameCard_Click(object sender, RoutedEventArgs e)
         {
+            MessageBox.Show("Nummorum Software - Érme adatbázis", "Névjegy");
         }
 
         private void MenuItem_Exit_Click(object sender, RoutedEventArgs e)
