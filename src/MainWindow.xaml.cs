@@ -341,7 +341,8 @@ namespace NummorumSoftware
                         try
                         {
                             // Letezik a fajl
-                            if (File.OpenRead(DestSmallFileFullPath) != null)
+                            using FileStream existingSmallFile = File.OpenRead(DestSmallFileFullPath);
+                            if (existingSmallFile != null)
                             {
                                 // Ha elfogyott a szabad nevek száma, akkor hibaüzenet
                                 if (fajlnevindex == 99)
