@@ -288,8 +288,7 @@ namespace NummorumSoftware
                 try
                 {
                     // File.Copy without overwrite fails when the destination still exists, for
-                    // instance when the rename above failed; execution then continues and the
-                    // thumbnail is built from whatever file is at that path.
+                    // instance when the rename above failed; the import then stops after the message.
                     File.Copy(SourceFileFullPath, DestFileFullPath);
                 }
                 catch (Exception ex)
@@ -298,13 +297,14 @@ namespace NummorumSoftware
                     Console.WriteLine("Fájl másolása sikertelen volt. Valószínűleg létezik a fájl, ahova akartunk másolni az újat.");
                     Console.WriteLine(ex.Message);
                     MessageBox.Show("Sikertelen fájlmásolás!");
+                    return;
                 }
                 #endregion
 
                 // Create small image 
                 BitmapImage bitmap = new BitmapImage(new Uri(DestFileFullPath, UriKind.Absolute));
-                // The small name ends in ".jpg" although the encoder below writes PNG data.
-                fileExtension = ".jpg";
+                // The small name ends in ".png", as the encoder below writes PNG data.
+                fileExtension = ".png";
 
                 var resizedImage = CreateResizedImage(bitmap, 200, 200, 0);
 

@@ -27,8 +27,8 @@ namespace NummorumSoftware
                 try
                 {
                     // Only absolute URIs are accepted. A relative link such as
-                    // "_StandardImageAvers.jpg" throws UriFormatException, which is caught below
-                    // and leaves the image empty.
+                    // "_StandardImageAvers.jpg" throws UriFormatException, which is caught below,
+                    // shown as an error and leaves the image empty.
                     Uri fileUri = new Uri(imageLink, UriKind.Absolute);
                     BitmapImage img = new BitmapImage(fileUri);
                     imageFullImage.Source = img;
@@ -36,6 +36,7 @@ namespace NummorumSoftware
                 catch (Exception e)
                 {
                     Console.WriteLine("Hiba a kép betöltése során" + e.Message);
+                    MessageBox.Show("Hibás kép - nem létező kép", "Hiba");
                 }
 
             }
