@@ -18,8 +18,7 @@ namespace NummorumSoftware
         public const string ConfigFile = "Config.xml";
 
         /// <summary>
-        /// Thumbnails are rendered at 200 by 200, but the resize call passes the literal 200 rather
-        /// than these constants, so changing them alone does not change thumbnail size.
+        /// Thumbnails are rendered at 200 by 200.
         /// </summary>
         public const int ImageWidth = 200;
         public const int ImageHeight = 200;
@@ -306,7 +305,7 @@ namespace NummorumSoftware
                 // The small name ends in ".png", as the encoder below writes PNG data.
                 fileExtension = ".png";
 
-                var resizedImage = CreateResizedImage(bitmap, 200, 200, 0);
+                var resizedImage = CreateResizedImage(bitmap, ImageWidth, ImageHeight, 0);
 
                 // Save small image to file && Set small image property
 
