@@ -221,9 +221,9 @@ namespace NummorumSoftware
                 // The reverse image goes through the same transformation as the obverse image.
                 htmlBuilder.Append("<td>");
                 htmlBuilder.Append("<img src=\"");
-                string path2 = ((Nummus)item).imageReversSmallSourceLink.ToString();
+                path = ((Nummus)item).imageReversSmallSourceLink.ToString();
                 //elérési út átalakítása, hogy mindenürt működjön
-                path = path2.Replace(" ", "%20");
+                path = path.Replace(" ", "%20");
                 path = "file:///" + path;
 
                 htmlBuilder.Append(path);
@@ -245,11 +245,7 @@ namespace NummorumSoftware
 
 
             //létrehozott html-t visszaadjuk
-            string htmlResult = htmlBuilder.ToString();
-
-
-
-            return htmlResult;
+            return htmlBuilder.ToString();
         }
     }
 }
