@@ -72,7 +72,7 @@ namespace NummorumSoftware
             WelvavelNummusList.ItemsSource = NummusList;
 
             // Add event handler to react to the changes in NummusList in order to store the flag of the changes (for saving on exit)
-            ((INotifyCollectionChanged)this.WelvavelNummusList.Items).CollectionChanged += mListBox_CollectionChanged;
+            ((INotifyCollectionChanged)this.WelvavelNummusList.Items).CollectionChanged += WelvavelNummusList_CollectionChanged;
         }
 
         private bool LoadConfigFromXml()
@@ -609,7 +609,7 @@ namespace NummorumSoftware
         ///  Nummus item removed from the list (or old item) 
         ///  Nummus item added to the list (or new item)
         /// </summary>
-        private void mListBox_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        private void WelvavelNummusList_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (e.Action == NotifyCollectionChangedAction.Add)
             {
